@@ -1,0 +1,12 @@
+namespace Monitors.Handlers
+{
+    #region
+    using Monitors.Events;
+
+    /// <summary>
+    /// Handler.
+    /// </summary>
+    /// <param name="e">Dta changed event.</param>
+    public delegate void ChangeEntityEventHandler(DataChangedEvent e);
+    #endregion
+}
