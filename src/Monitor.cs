@@ -64,10 +64,7 @@ namespace Monitors
         public void UnRegisterEvent(object form_handle)
         {
             // Detaches every handler whose Target is form_handle from the events listed in this
-            // method. Only these events are covered. A subscriber of OnUpdateReceipt_Expense,
-            // OnDeleteReceipt_Expense, or of any InsuranceBranch, RecommendedResources, Diagnosis,
-            // Supplier, ExpenseLabo, ExpenseOther, ReceiveOther, National, Province or District
-            // event is left attached, so such a screen must remove its own handlers. A new event
+            // method, which has a line for every event of this class. A new event
             // needs its own line here, with the name string spelt exactly as the event. Inside the
             // class, this.ChooseMedicine reads the event's backing delegate: a snapshot of its
             // subscribers at this moment, or null if there are none.
@@ -84,22 +81,33 @@ namespace Monitors
             _UnRegisterEvent(form_handle, this.OnDeleteAppointment, "OnDeleteAppointment");
             _UnRegisterEvent(form_handle, this.OnDeleteChair, "OnDeleteChair");
             _UnRegisterEvent(form_handle, this.OnDeleteClinicalRecord, "OnDeleteClinicalRecord");
+            _UnRegisterEvent(form_handle, this.OnDeleteDiagnosis, "OnDeleteDiagnosis");
+            _UnRegisterEvent(form_handle, this.OnDeleteDistrict, "OnDeleteDistrict");
             _UnRegisterEvent(form_handle, this.OnDeleteEmployee, "OnDeleteEmployee");
             _UnRegisterEvent(form_handle, this.OnDeleteExamination, "OnDeleteExamination");
             _UnRegisterEvent(form_handle, this.OnDeleteExamination_Act, "OnDeleteExamination_Act");
             _UnRegisterEvent(form_handle, this.OnDeleteExamineType, "OnDeleteExamineType");
+            _UnRegisterEvent(form_handle, this.OnDeleteExpenseLabo, "OnDeleteExpenseLabo");
+            _UnRegisterEvent(form_handle, this.OnDeleteExpenseOther, "OnDeleteExpenseOther");
             _UnRegisterEvent(form_handle, this.OnDeleteGroup, "OnDeleteGroup");
+            _UnRegisterEvent(form_handle, this.OnDeleteInsuranceBranch, "OnDeleteInsuranceBranch");
             _UnRegisterEvent(form_handle, this.OnDeleteLicenseKey, "OnDeleteLicenseKey");
             _UnRegisterEvent(form_handle, this.OnDeleteMaterials, "OnDeleteMaterials");
+            _UnRegisterEvent(form_handle, this.OnDeleteNational, "OnDeleteNational");
             _UnRegisterEvent(form_handle, this.OnDeleteParamPrescription, "OnDeleteParamPrescription");
             _UnRegisterEvent(form_handle, this.OnDeletePatient, "OnDeletePatient");
             _UnRegisterEvent(form_handle, this.OnDeletePaymentRecord, "OnDeletePaymentRecord");
             _UnRegisterEvent(form_handle, this.OnDeletePayroll, "OnDeletePayroll");
             _UnRegisterEvent(form_handle, this.OnDeletePrescription, "OnDeletePrescription");
             _UnRegisterEvent(form_handle, this.OnDeleteProfession, "OnDeleteProfession");
+            _UnRegisterEvent(form_handle, this.OnDeleteProvince, "OnDeleteProvince");
+            _UnRegisterEvent(form_handle, this.OnDeleteReceipt_Expense, "OnDeleteReceipt_Expense");
+            _UnRegisterEvent(form_handle, this.OnDeleteReceiveOther, "OnDeleteReceiveOther");
+            _UnRegisterEvent(form_handle, this.OnDeleteRecommendedResources, "OnDeleteRecommendedResources");
             _UnRegisterEvent(form_handle, this.OnDeleteRelativeParamActe, "OnDeleteRelativeParamActe");
             _UnRegisterEvent(form_handle, this.OnDeleteSalary, "OnDeleteSalary");
             _UnRegisterEvent(form_handle, this.OnDeleteSubtractPayroll, "OnDeleteSubtractPayroll");
+            _UnRegisterEvent(form_handle, this.OnDeleteSupplier, "OnDeleteSupplier");
             _UnRegisterEvent(form_handle, this.OnDeleteUser, "OnDeleteUser");
             _UnRegisterEvent(form_handle, this.OnExamineTypeParamActivate, "OnExamineTypeParamActivate");
             _UnRegisterEvent(form_handle, this.OnFauteuilParamManagerForm_Active, "OnFauteuilParamManagerForm_Active");
@@ -110,21 +118,31 @@ namespace Monitors
             _UnRegisterEvent(form_handle, this.OnInsertChair, "OnInsertChair");
             _UnRegisterEvent(form_handle, this.OnInsertClinicalRecord, "OnInsertClinicalRecord");
             _UnRegisterEvent(form_handle, this.OnInsertConfiguration, "OnInsertConfiguration");
+            _UnRegisterEvent(form_handle, this.OnInsertDiagnosis, "OnInsertDiagnosis");
+            _UnRegisterEvent(form_handle, this.OnInsertDistrict, "OnInsertDistrict");
             _UnRegisterEvent(form_handle, this.OnInsertEmployee, "OnInsertEmployee");
             _UnRegisterEvent(form_handle, this.OnInsertExamination_Act, "OnInsertExamination_Act");
             _UnRegisterEvent(form_handle, this.OnInsertExamineType, "OnInsertExamineType");
+            _UnRegisterEvent(form_handle, this.OnInsertExpenseLabo, "OnInsertExpenseLabo");
+            _UnRegisterEvent(form_handle, this.OnInsertExpenseOther, "OnInsertExpenseOther");
             _UnRegisterEvent(form_handle, this.OnInsertGroup, "OnInsertGroup");
+            _UnRegisterEvent(form_handle, this.OnInsertInsuranceBranch, "OnInsertInsuranceBranch");
             _UnRegisterEvent(form_handle, this.OnInsertLicenseKey, "OnInsertLicenseKey");
             _UnRegisterEvent(form_handle, this.OnInsertMaterials, "OnInsertMaterials");
             _UnRegisterEvent(form_handle, this.OnInsertModule, "OnInsertModule");
+            _UnRegisterEvent(form_handle, this.OnInsertNational, "OnInsertNational");
             _UnRegisterEvent(form_handle, this.OnInsertParamPrescription, "OnInsertParamPrescription");
             _UnRegisterEvent(form_handle, this.OnInsertPatient, "OnInsertPatient");
             _UnRegisterEvent(form_handle, this.OnInsertPaymentRecord, "OnInsertPaymentRecord");
             _UnRegisterEvent(form_handle, this.OnInsertPayroll, "OnInsertPayroll");
             _UnRegisterEvent(form_handle, this.OnInsertProfession, "OnInsertProfession");
+            _UnRegisterEvent(form_handle, this.OnInsertProvince, "OnInsertProvince");
+            _UnRegisterEvent(form_handle, this.OnInsertReceiveOther, "OnInsertReceiveOther");
+            _UnRegisterEvent(form_handle, this.OnInsertRecommendedResources, "OnInsertRecommendedResources");
             _UnRegisterEvent(form_handle, this.OnInsertRelativeParamActe, "OnInsertRelativeParamActe");
             _UnRegisterEvent(form_handle, this.OnInsertSalary, "OnInsertSalary");
             _UnRegisterEvent(form_handle, this.OnInsertSubtractPayroll, "OnInsertSubtractPayroll");
+            _UnRegisterEvent(form_handle, this.OnInsertSupplier, "OnInsertSupplier");
             _UnRegisterEvent(form_handle, this.OnInsertUser, "OnInsertUser");
             _UnRegisterEvent(form_handle, this.OnPrescriptionModelForm_Active, "OnPrescriptionModelForm_Active");
             _UnRegisterEvent(form_handle, this.OnProfessionManagerForm_Active, "OnProfessionManagerForm_Active");
@@ -146,23 +164,34 @@ namespace Monitors
             _UnRegisterEvent(form_handle, this.OnUpdateChair, "OnUpdateChair");
             _UnRegisterEvent(form_handle, this.OnUpdateClinicalRecord, "OnUpdateClinicalRecord");
             _UnRegisterEvent(form_handle, this.OnUpdateConfiguration, "OnUpdateConfiguration");
+            _UnRegisterEvent(form_handle, this.OnUpdateDiagnosis, "OnUpdateDiagnosis");
+            _UnRegisterEvent(form_handle, this.OnUpdateDistrict, "OnUpdateDistrict");
             _UnRegisterEvent(form_handle, this.OnUpdateEmployee, "OnUpdateEmployee");
             _UnRegisterEvent(form_handle, this.OnUpdateExamination, "OnUpdateExamination");
             _UnRegisterEvent(form_handle, this.OnUpdateExamination_Act, "OnUpdateExamination_Act");
             _UnRegisterEvent(form_handle, this.OnUpdateExaminationForPayment, "OnUpdateExaminationForPayment");
             _UnRegisterEvent(form_handle, this.OnUpdateExamineType, "OnUpdateExamineType");
+            _UnRegisterEvent(form_handle, this.OnUpdateExpenseLabo, "OnUpdateExpenseLabo");
+            _UnRegisterEvent(form_handle, this.OnUpdateExpenseOther, "OnUpdateExpenseOther");
             _UnRegisterEvent(form_handle, this.OnUpdateGroup, "OnUpdateGroup");
+            _UnRegisterEvent(form_handle, this.OnUpdateInsuranceBranch, "OnUpdateInsuranceBranch");
             _UnRegisterEvent(form_handle, this.OnUpdateLicenseKey, "OnUpdateLicenseKey");
             _UnRegisterEvent(form_handle, this.OnUpdateMaterials, "OnUpdateMaterials");
+            _UnRegisterEvent(form_handle, this.OnUpdateNational, "OnUpdateNational");
             _UnRegisterEvent(form_handle, this.OnUpdateParamPrescription, "OnUpdateParamPrescription");
             _UnRegisterEvent(form_handle, this.OnUpdatePatient, "OnUpdatePatient");
             _UnRegisterEvent(form_handle, this.OnUpdatePaymentRecord, "OnUpdatePaymentRecord");
             _UnRegisterEvent(form_handle, this.OnUpdatePayroll, "OnUpdatePayroll");
             _UnRegisterEvent(form_handle, this.OnUpdatePrescription, "OnUpdatePrescription");
             _UnRegisterEvent(form_handle, this.OnUpdateProfession, "OnUpdateProfession");
+            _UnRegisterEvent(form_handle, this.OnUpdateProvince, "OnUpdateProvince");
+            _UnRegisterEvent(form_handle, this.OnUpdateReceipt_Expense, "OnUpdateReceipt_Expense");
+            _UnRegisterEvent(form_handle, this.OnUpdateReceiveOther, "OnUpdateReceiveOther");
+            _UnRegisterEvent(form_handle, this.OnUpdateRecommendedResources, "OnUpdateRecommendedResources");
             _UnRegisterEvent(form_handle, this.OnUpdateRelativeParamActe, "OnUpdateRelativeParamActe");
             _UnRegisterEvent(form_handle, this.OnUpdateSalary, "OnUpdateSalary");
             _UnRegisterEvent(form_handle, this.OnUpdateSubtractPayroll, "OnUpdateSubtractPayroll");
+            _UnRegisterEvent(form_handle, this.OnUpdateSupplier, "OnUpdateSupplier");
             _UnRegisterEvent(form_handle, this.OnUpdateUser, "OnUpdateUser");
 
         }
@@ -1452,8 +1481,6 @@ namespace Monitors
         /// <param name="entity"></param>
         public void CreateInsertnsuranceBranch(InsuranceBranchEntity entity)
         {
-            // The InsuranceBranch events are declared in this region but are not in
-            // UnRegisterEvent's list, so their subscribers stay attached after that call.
             if (OnInsertInsuranceBranch != null)
             {
                 DataChangedEvent data = new DataChangedEvent(entity);
@@ -1916,8 +1943,6 @@ namespace Monitors
         /// <param name="entity"></param>
         public void CreateInsertRecommendedResources(RecommendedResourcesEntity entity)
         {
-            // The RecommendedResources events are not in UnRegisterEvent's list, so their
-            // subscribers stay attached after that call.
             if (OnInsertRecommendedResources != null)
             {
                 DataChangedEvent data = new DataChangedEvent(entity);
@@ -2315,8 +2340,6 @@ namespace Monitors
         /// <param name="entity"></param>
         public void CreateInsertDiagnosis(DiagnosisEntity entity)
         {
-            // The Diagnosis events are not in UnRegisterEvent's list, so their subscribers stay
-            // attached after that call.
             if (OnInsertDiagnosis != null)
             {
                 DataChangedEvent data = new DataChangedEvent(entity);
@@ -2381,8 +2404,6 @@ namespace Monitors
         /// <param name="entity"></param>
         public void CreateDeleteSupplier(SupplierEntity entity)
         {
-            // The Supplier events are not in UnRegisterEvent's list, so their subscribers stay
-            // attached after that call.
             if (OnDeleteSupplier != null)
             {
                 DataChangedEvent data = new DataChangedEvent(entity);
@@ -2448,8 +2469,7 @@ namespace Monitors
         /// <param name="entity"></param>
         public void CreateInsertExpenseLabo(ExpenseLaboEntity entity)
         {
-            // The ExpenseLabo events are not in UnRegisterEvent's list and are separate from the
-            // ExpenseOther events.
+            // The ExpenseLabo events are separate from the ExpenseOther events.
             if (OnInsertExpenseLabo != null)
             {
                 DataChangedEvent data = new DataChangedEvent(entity);
@@ -2515,7 +2535,6 @@ namespace Monitors
         /// <param name="entity"></param>
         public void CreateInsertExpenseOther(ExpenseOtherEntity entity)
         {
-            // The ExpenseOther events are not in UnRegisterEvent's list.
             if (OnInsertExpenseOther != null)
             {
                 DataChangedEvent data = new DataChangedEvent(entity);
@@ -2582,8 +2601,7 @@ namespace Monitors
         /// <param name="entity"></param>
         public void CreateInsertReceiveOther(ReceiveOtherEntity entity)
         {
-            // The ReceiveOther events are not in UnRegisterEvent's list and are separate from the
-            // Otherreceiving_Spending events.
+            // The ReceiveOther events are separate from the Otherreceiving_Spending events.
             if (OnInsertReceiveOther != null)
             {
                 DataChangedEvent data = new DataChangedEvent(entity);
@@ -2649,7 +2667,6 @@ namespace Monitors
         /// <param name="entity"></param>
         public void CreateInsertNational(NationalEntity entity)
         {
-            // The National events are not in UnRegisterEvent's list.
             if (OnInsertNational != null)
             {
                 DataChangedEvent data = new DataChangedEvent(entity);
@@ -2713,7 +2730,6 @@ namespace Monitors
         /// <param name="entity"></param>
         public void CreateInsertProvince(ProvinceEntity entity)
         {
-            // The Province events are not in UnRegisterEvent's list.
             if (OnInsertProvince != null)
             {
                 DataChangedEvent data = new DataChangedEvent(entity);
@@ -2777,7 +2793,6 @@ namespace Monitors
         /// <param name="entity"></param>
         public void CreateInsertDistrict(DistrictEntity entity)
         {
-            // The District events are not in UnRegisterEvent's list.
             if (OnInsertDistrict != null)
             {
                 DataChangedEvent data = new DataChangedEvent(entity);
