@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using CommonVariables;
 using Entities;
 using Monitors.Events;
+using Monitors.Handlers;
 using Xunit;
 using Monitor = Monitors.Monitor;
 
@@ -31,8 +32,8 @@ namespace Monitors.Tests
             PatientEntity patient = new PatientEntity();
             List<object> updated = new List<object>();
             int deleted = 0;
-            Monitors.Handlers.ChangeEntityEventHandler onUpdate = e => updated.Add(e.Entity);
-            Monitors.Handlers.ChangeEntityEventHandler onDelete = e => deleted++;
+            ChangeEntityEventHandler onUpdate = e => updated.Add(e.Entity);
+            ChangeEntityEventHandler onDelete = e => deleted++;
             monitor.OnUpdatePatient += onUpdate;
             monitor.OnDeletePatient += onDelete;
             try
@@ -52,7 +53,7 @@ namespace Monitors.Tests
         public void ActivationEventCarriesNoEntity()
         {
             List<DataChangedEvent> heard = new List<DataChangedEvent>();
-            Monitors.Handlers.ChangeEntityEventHandler handler = e => heard.Add(e);
+            ChangeEntityEventHandler handler = e => heard.Add(e);
             monitor.OnActParamManagerActivate += handler;
             try
             {
@@ -70,7 +71,7 @@ namespace Monitors.Tests
         {
             IList<MedicineEntity> medicines = new List<MedicineEntity> { new MedicineEntity(), new MedicineEntity() };
             List<object> heard = new List<object>();
-            Monitors.Handlers.ChangeEntityEventHandler handler = e => heard.Add(e.Entity);
+            ChangeEntityEventHandler handler = e => heard.Add(e.Entity);
             monitor.ChooseMedicine += handler;
             try
             {
