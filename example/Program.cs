@@ -42,7 +42,6 @@ namespace Example
             monitor.OnTestEvent += screen.Tested;
 
             Form main = new Form();
-            main.Text = "Main window";
             main.Shown += delegate
             {
                 EnvironmentVars.setHandleMainframe(main.Handle);
