@@ -37,13 +37,13 @@ namespace Monitors
         /// </summary>
         public static Monitor getMonitor()
         {
-            if (handle == null)
+            if (instance == null)
             {
                 // Besides its initializer, this is the only assignment to the static field in the
                 // class. Once set, it is never cleared or replaced.
-                handle = new Monitor();
+                instance = new Monitor();
             }
-            return handle;
+            return instance;
         }
 
 
@@ -51,7 +51,7 @@ namespace Monitors
         /// Holds the one instance for the life of the process. Events and their subscriber lists
         /// therefore persist while screens open and close.
         /// </summary>
-        private static Monitor handle = null;
+        private static Monitor instance = null;
 
 
 
@@ -2174,8 +2174,8 @@ namespace Monitors
         }
 
         /// <summary>
-        /// The local handle holds the main window's IntPtr and, inside this method, hides the
-        /// static Monitor field of the same name.
+        /// Raises OnTestEvent with msg on the thread of the main window whose handle was given to
+        /// EnvironmentVars.setHandleMainframe, and returns without waiting for it.
         /// </summary>
         public void _createTest(String msg)
         {
