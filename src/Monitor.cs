@@ -198,14 +198,14 @@ namespace Monitors
 
         /// <summary>
         /// Removes from the named event every entry of del whose Target is the same object as
-        /// handle. Static-method handlers have a null Target, so a null handle matches exactly
-        /// those and strips them from every listed event. A lambda that captures locals has a
+        /// form_handle. Static-method handlers have a null Target, so a null form_handle matches
+        /// exactly those and strips them from every listed event. A lambda that captures locals has a
         /// closure object as its Target, not the form, so it is not matched by the form reference
         /// and stays attached. eventName must be the exact name of the event del was read from. A
         /// mismatched pair removes nothing, or fails in the reflective call if the two delegate
         /// types differ.
         /// </summary>
-        private void _UnRegisterEvent(object handle, System.Delegate del, String eventName)
+        private void _UnRegisterEvent(object form_handle, Delegate del, String eventName)
         {
 
             // With no subscribers the event field is null and there is nothing to detach.
@@ -218,7 +218,7 @@ namespace Monitors
             Delegate _delegate = null;
 
             // Worked case: a form that subscribed the same method twice leaves two equal entries
-            // here. Both match the handle, and each RemoveHandler call takes off one occurrence,
+            // here. Both match form_handle, and each RemoveHandler call takes off one occurrence,
             // so after two passes none remain.
             for (int i = 0; i < list.Length; i++)
             {
@@ -228,7 +228,7 @@ namespace Monitors
                 // Both sides are typed object, so this is a reference comparison. An Equals
                 // override on the form plays no part, and only the very instance that subscribed
                 // is matched.
-                if (_delegate.Target == handle)
+                if (_delegate.Target == form_handle)
                 {
                     RemoveHandler(_delegate, eventName);
                 }
