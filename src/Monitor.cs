@@ -5,8 +5,6 @@ using Entities;
 using Monitors.Handlers;
 
 using Monitors.Events;
-using System.Windows.Forms;
-using Monitors.Delegates;
 using Worker;
 
 namespace Monitors

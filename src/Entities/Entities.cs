@@ -39,6 +39,3 @@ namespace Entities
     public class SupplierEntity { }
     public class UserEntity { }
 }
-
-// Named by a using directive of Monitor.cs; it holds no type.
-namespace Monitors.Delegates { }
