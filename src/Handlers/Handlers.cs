@@ -6,7 +6,7 @@ namespace Monitors.Handlers
     /// <summary>
     /// Handler.
     /// </summary>
-    /// <param name="e">Dta changed event.</param>
+    /// <param name="e">Data changed event.</param>
     public delegate void ChangeEntityEventHandler(DataChangedEvent e);
     #endregion
 }
